@@ -329,6 +329,20 @@ public class BlendEnvData : ScriptableObject
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
+	public unsafe string NameFromLayer(int layer)
+	{
+		// Runs the native NameFromLayer on this instance; the int goes to the invoke through a
+		// one-element argument array, and the native string it returns is read as a managed one.
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&layer);
+		nint intPtr2 = default(nint);
+		nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameFromLayer_Public_String_Int32_0,
+			intPtr, (void**)ptr, ref intPtr2);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
+	}
+
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 53684728,
 		MetadataInitTokenRva = 41868768, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 906494,
 		XrefRangeStart = 906449)]
