@@ -11,7 +11,7 @@ var rock = new Layer { name = "rock", texture1path = "terrain/rock", texture1 = 
 env.layers = new Il2CppSystem.Collections.Generic.List<Layer>();
 env.layers.Add(grass);
 env.layers.Add(rock);
-env.s_layerParams = new Il2CppStructArray<Vector4>(2L);
+BlendEnvData.s_layerParams = new Il2CppStructArray<Vector4>(2L);
 
 BlendEnvData.s_current = env;
 grass.Validate();

@@ -501,13 +501,12 @@ public class BlendEnvData : ScriptableObject
 		}
 	}
 
-	public unsafe Il2CppStructArray<Vector4> s_layerParams
+	public static unsafe Il2CppStructArray<Vector4> s_layerParams
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
-			                  + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_layerParams));
-			nint ptr2 = *(nint*)ptr;
+			nint ptr2;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_layerParams, &ptr2);
 			Il2CppStructArray<Vector4> result;
 			if (ptr2 != 0)
 			{
@@ -524,20 +523,18 @@ public class BlendEnvData : ScriptableObject
 		}
 		set
 		{
-			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The new array reference is stored directly; no length check is made against the
 			// number of layers.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_layerParams)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_layerParams, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
-	public unsafe Il2CppStructArray<Vector4> s_breakupParams
+	public static unsafe Il2CppStructArray<Vector4> s_breakupParams
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
-			                  + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_breakupParams));
-			nint ptr2 = *(nint*)ptr;
+			nint ptr2;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_breakupParams, &ptr2);
 			Il2CppStructArray<Vector4> result;
 			if (ptr2 != 0)
 			{
@@ -552,8 +549,7 @@ public class BlendEnvData : ScriptableObject
 		}
 		set
 		{
-			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_breakupParams)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_breakupParams, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

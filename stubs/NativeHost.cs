@@ -67,7 +67,7 @@ namespace Il2CppInterop.Runtime.Runtime
 		static NativeHost()
 		{
 			var env = Add("BlendEnv.dll", "", "BlendEnvData", null)
-				.Field("layers", Ref).Field("s_layerParams", Ref).Field("s_breakupParams", Ref)
+				.Field("layers", Ref).Field("s_layerParams", Ref, true).Field("s_breakupParams", Ref, true)
 				.Field("s_current", Ref, true).Field("s_currentArray1", Ref, true).Field("s_currentArray2", Ref, true)
 				.Field("s_currentArray3", Ref, true).Field("s_currentBreakupMask", Ref, true)
 				.Method(100663297, "Bind").Method(100663298, "NameFromLayer", &NameFromLayer)

@@ -82,20 +82,23 @@ public class BlendEnvDataTests
 	{
 		var env = new BlendEnvData();
 		Assert.Null(env.layers);
-		Assert.Null(env.s_layerParams);
+		Assert.Null(BlendEnvData.s_layerParams);
 		env.layers = new Il2CppSystem.Collections.Generic.List<Layer>();
 		env.layers.Add(NamedLayer("sand"));
 		env.layers.Add(NamedLayer("snow"));
-		env.s_layerParams = new Il2CppStructArray<Vector4>(2L);
-		env.s_layerParams[1] = new Vector4(0.5f, 1, 0, 0);
-		env.s_breakupParams = new Il2CppStructArray<Vector4>(1L);
+		var breakup = new Il2CppStructArray<Vector4>(1L);
+		BlendEnvData.s_layerParams = new Il2CppStructArray<Vector4>(2L);
+		BlendEnvData.s_layerParams[1] = new Vector4(0.5f, 1, 0, 0);
+		BlendEnvData.s_breakupParams = breakup;
 
 		var read = new BlendEnvData(env.Pointer);
 		Assert.Equal(2, read.layers.Count);
 		Assert.Equal("snow", read.layers[1].name);
-		Assert.Equal(2, read.s_layerParams.Length);
-		Assert.Equal(new Vector4(0.5f, 1, 0, 0), read.s_layerParams[1]);
-		Assert.Equal(env.s_breakupParams.Pointer, read.s_breakupParams.Pointer);
+		// The static parameters live in the class's static storage, not in the environment's memory.
+		Assert.Equal("sand", read.NameFromLayer(0));
+		Assert.Equal(2, BlendEnvData.s_layerParams.Length);
+		Assert.Equal(new Vector4(0.5f, 1, 0, 0), BlendEnvData.s_layerParams[1]);
+		Assert.Equal(breakup.Pointer, BlendEnvData.s_breakupParams.Pointer);
 		read.layers = null;
 		Assert.Null(env.layers);
 	}
