@@ -1,11 +1,7 @@
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Object = Il2CppSystem.Object;
 
 /// <summary>
 /// Managed wrapper over a native object of the same class; properties read and write the native
