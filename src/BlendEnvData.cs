@@ -285,9 +285,8 @@ public class BlendEnvData : ScriptableObject
 			nint intPtr2 = default(nint);
 			// The native method takes no parameters, so the argument array passed to the invoke is
 			// null.
-			nint* zero = null;
-			nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Void_0, intPtr,
-				(void**)zero, ref intPtr2);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Void_0, intPtr,
+				null, ref intPtr2);
 			// A non-zero exception pointer from the invoke is turned into a thrown managed
 			// exception; without this check native failures would pass silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -302,9 +301,8 @@ public class BlendEnvData : ScriptableObject
 		{
 			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr2 = default(nint);
-			nint* zero = null;
-			nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
-				(void**)zero, ref intPtr2);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
+				null, ref intPtr2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -319,9 +317,8 @@ public class BlendEnvData : ScriptableObject
 		// as a managed exception.
 		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr2 = default(nint);
-		nint* zero = null;
-		nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Void_0, intPtr,
-			(void**)zero, ref intPtr2);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Void_0, intPtr,
+			null, ref intPtr2);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -349,9 +346,8 @@ public class BlendEnvData : ScriptableObject
 		// rather than on anything held in this wrapper.
 		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr2 = default(nint);
-		nint* zero = null;
-		nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0,
-			intPtr, (void**)zero, ref intPtr2);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0,
+			intPtr, null, ref intPtr2);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -362,10 +358,9 @@ public class BlendEnvData : ScriptableObject
 	public static unsafe void GlobalLoad()
 	{
 		nint intPtr = default(nint);
-		nint* zero = null;
 		// Static method, so the instance pointer passed to the invoke is zero.
-		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalLoad_Private_Static_Void_0,
-			(nint)0, (void**)zero, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalLoad_Private_Static_Void_0,
+			0, null, ref intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -376,10 +371,9 @@ public class BlendEnvData : ScriptableObject
 	public static unsafe void GlobalBind()
 	{
 		nint intPtr = default(nint);
-		nint* zero = null;
 		// Static native call with no arguments; a native exception is rethrown after it returns.
-		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalBind_Private_Static_Void_0,
-			(nint)0, (void**)zero, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalBind_Private_Static_Void_0,
+			0, null, ref intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -392,9 +386,8 @@ public class BlendEnvData : ScriptableObject
 	{
 		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr2 = default(nint);
-		nint* zero = null;
-		nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
-			(void**)zero, ref intPtr2);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
+			null, ref intPtr2);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
