@@ -281,15 +281,15 @@ public class BlendEnvData : ScriptableObject
 		{
 			// Throws if this wrapper has no native object behind it, before any native call is
 			// made.
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr2 = default(nint);
+			nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exceptionPointer = default(nint);
 			// The native method takes no parameters, so the argument array passed to the invoke is
 			// null.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Void_0, intPtr,
-				null, ref intPtr2);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Void_0, objectPointer,
+				null, ref exceptionPointer);
 			// A non-zero exception pointer from the invoke is turned into a thrown managed
 			// exception; without this check native failures would pass silently.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		}
 
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0,
@@ -299,11 +299,11 @@ public class BlendEnvData : ScriptableObject
 		public unsafe Layer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<Layer>.NativeClassPtr))
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr2 = default(nint);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
-				null, ref intPtr2);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exceptionPointer = default(nint);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer,
+				null, ref exceptionPointer);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		}
 	}
 
@@ -315,25 +315,25 @@ public class BlendEnvData : ScriptableObject
 	{
 		// Runs the native Bind on this instance; any exception thrown by native code surfaces here
 		// as a managed exception.
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = default(nint);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Void_0, intPtr,
-			null, ref intPtr2);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exceptionPointer = default(nint);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Void_0, objectPointer,
+			null, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
 	public unsafe string NameFromLayer(int layer)
 	{
 		// Runs the native NameFromLayer on this instance; the int goes to the invoke through a
 		// one-element argument array, and the native string it returns is read as a managed one.
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = (nint)(&layer);
-		nint intPtr2 = default(nint);
-		nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameFromLayer_Public_String_Int32_0,
-			intPtr, (void**)ptr, ref intPtr2);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
+		nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* arguments = stackalloc nint[1];
+		*arguments = (nint)(&layer);
+		nint exceptionPointer = default(nint);
+		nint namePointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameFromLayer_Public_String_Int32_0,
+			objectPointer, (void**)arguments, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
+		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(namePointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 53684728,
@@ -344,11 +344,11 @@ public class BlendEnvData : ScriptableObject
 	{
 		// Forwards to the native OnValidate on this instance, which works on the native data
 		// rather than on anything held in this wrapper.
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = default(nint);
+		nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exceptionPointer = default(nint);
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0,
-			intPtr, null, ref intPtr2);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			objectPointer, null, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 53684729,
@@ -357,11 +357,11 @@ public class BlendEnvData : ScriptableObject
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public static unsafe void GlobalLoad()
 	{
-		nint intPtr = default(nint);
+		nint exceptionPointer = default(nint);
 		// Static method, so the instance pointer passed to the invoke is zero.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalLoad_Private_Static_Void_0,
-			0, null, ref intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			0, null, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 53684730,
@@ -370,11 +370,11 @@ public class BlendEnvData : ScriptableObject
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
 	public static unsafe void GlobalBind()
 	{
-		nint intPtr = default(nint);
+		nint exceptionPointer = default(nint);
 		// Static native call with no arguments; a native exception is rethrown after it returns.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GlobalBind_Private_Static_Void_0,
-			0, null, ref intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			0, null, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 53684731,
@@ -384,11 +384,11 @@ public class BlendEnvData : ScriptableObject
 	public unsafe BlendEnvData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<BlendEnvData>.NativeClassPtr))
 	{
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = default(nint);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr,
-			null, ref intPtr2);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exceptionPointer = default(nint);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer,
+			null, ref exceptionPointer);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
 
