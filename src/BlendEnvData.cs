@@ -123,14 +123,14 @@ public class BlendEnvData : ScriptableObject
 			get
 			{
 				nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture1));
-				nint ptr2 = *(nint*)ptr;
+				nint valuePointer = *(nint*)ptr;
 				Texture2D result;
 				// A zero pointer maps to null; otherwise a fresh wrapper is built on every read,
 				// so two reads are never the same managed instance even when they point at the
 				// same texture.
-				if (ptr2 != 0)
+				if (valuePointer != 0)
 				{
-					result = new Texture2D(ptr2);
+					result = new Texture2D(valuePointer);
 				}
 				else
 				{
@@ -150,11 +150,11 @@ public class BlendEnvData : ScriptableObject
 			get
 			{
 				nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture2));
-				nint ptr2 = *(nint*)ptr;
+				nint valuePointer = *(nint*)ptr;
 				Texture2D result;
-				if (ptr2 != 0)
+				if (valuePointer != 0)
 				{
-					result = new Texture2D(ptr2);
+					result = new Texture2D(valuePointer);
 				}
 				else
 				{
@@ -174,11 +174,11 @@ public class BlendEnvData : ScriptableObject
 			get
 			{
 				nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture3));
-				nint ptr2 = *(nint*)ptr;
+				nint valuePointer = *(nint*)ptr;
 				Texture2D result;
-				if (ptr2 != 0)
+				if (valuePointer != 0)
 				{
-					result = new Texture2D(ptr2);
+					result = new Texture2D(valuePointer);
 				}
 				else
 				{
@@ -467,13 +467,13 @@ public class BlendEnvData : ScriptableObject
 			nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 			                  + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layers));
 			// The list pointer is stored in the instance, so reading it needs a valid this object.
-			nint ptr2 = *(nint*)ptr;
+			nint valuePointer = *(nint*)ptr;
 			Il2CppSystem.Collections.Generic.List<Layer> result;
-			if (ptr2 != 0)
+			if (valuePointer != 0)
 			{
 				// The returned list wraps the same native list, so adding or removing layers
 				// through it changes this object's layers.
-				result = new Il2CppSystem.Collections.Generic.List<Layer>(ptr2);
+				result = new Il2CppSystem.Collections.Generic.List<Layer>(valuePointer);
 			}
 			else
 			{
@@ -494,14 +494,14 @@ public class BlendEnvData : ScriptableObject
 	{
 		get
 		{
-			nint ptr2;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_layerParams, &ptr2);
+			nint valuePointer;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_layerParams, &valuePointer);
 			Il2CppStructArray<Vector4> result;
-			if (ptr2 != 0)
+			if (valuePointer != 0)
 			{
 				// Array wrapper over the native array stored in this field; its length is whatever
 				// native code allocated.
-				result = new Il2CppStructArray<Vector4>(ptr2);
+				result = new Il2CppStructArray<Vector4>(valuePointer);
 			}
 			else
 			{
@@ -522,12 +522,12 @@ public class BlendEnvData : ScriptableObject
 	{
 		get
 		{
-			nint ptr2;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_breakupParams, &ptr2);
+			nint valuePointer;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_breakupParams, &valuePointer);
 			Il2CppStructArray<Vector4> result;
-			if (ptr2 != 0)
+			if (valuePointer != 0)
 			{
-				result = new Il2CppStructArray<Vector4>(ptr2);
+				result = new Il2CppStructArray<Vector4>(valuePointer);
 			}
 			else
 			{
