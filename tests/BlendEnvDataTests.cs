@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 using Layer = BlendEnvData.Layer;
 
-// One class: the jobs share the native side's static state, so they run one after another.
+// One class: the tests share the native side's static state, so they run one after another.
 public class BlendEnvDataTests
 {
 	static Layer NamedLayer(string name) => new Layer { name = name };
